@@ -182,24 +182,24 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(local6, dest);
         }
         // The enum is written as its explicit wire number, not its underlying value, so reordering
-        // the GameMode members does not change saved data. Normal (wire 0) is normally skipped by
-        // the default check above, unless Normal is not the enum's default member.
+        // the GameMode members does not change saved data. Story (wire 0) is normally skipped by
+        // the default check above, unless Story is not the enum's default member.
         global::GeneralEnums.GameMode local7 = instance.levelMode;
         if(local7 != default(global::GeneralEnums.GameMode))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             switch (local7)
             {
-                case global::GeneralEnums.GameMode.Normal:
+                case global::GeneralEnums.GameMode.Story:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::GeneralEnums.GameMode.Scoring:
+                case global::GeneralEnums.GameMode.Challenge:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::GeneralEnums.GameMode.Speedrun:
+                case global::GeneralEnums.GameMode.Multiplayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::GeneralEnums.GameMode.Coin:
+                case global::GeneralEnums.GameMode.Tutorial:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 // A GameMode value outside the four mapped members throws, so no unknown number
@@ -416,23 +416,23 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
                         instance = newInstance;
                     }
-                    // The mapping must stay the inverse of the one in Write: 0 Normal, 1 Scoring,
-                    // 2 Speedrun, 3 Coin. Any other number throws, so a save containing a mode
+                    // The mapping must stay the inverse of the one in Write: 0 Story, 1 Challenge,
+                    // 2 Multiplayer, 3 Tutorial. Any other number throws, so a save containing a mode
                     // this code does not know fails to load.
                     int modeValue = source.ReadInt32();
                     switch (modeValue)
                     {
                         case 0:
-                            levelMode = global::GeneralEnums.GameMode.Normal;
+                            levelMode = global::GeneralEnums.GameMode.Story;
                             break;
                         case 1:
-                            levelMode = global::GeneralEnums.GameMode.Scoring;
+                            levelMode = global::GeneralEnums.GameMode.Challenge;
                             break;
                         case 2:
-                            levelMode = global::GeneralEnums.GameMode.Speedrun;
+                            levelMode = global::GeneralEnums.GameMode.Multiplayer;
                             break;
                         case 3:
-                            levelMode = global::GeneralEnums.GameMode.Coin;
+                            levelMode = global::GeneralEnums.GameMode.Tutorial;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::GeneralEnums.GameMode), modeValue);

@@ -387,12 +387,12 @@ public sealed partial class UserProfileSerializer : TypeModel
 		case 309:
 			result = KeyCode.RightCommand;
 			break;
-		// Stored values 310 and 311 both read back as LeftCommand, so a profile holding either one
-		// loads; saving that binding can yield only one of the two numbers, so the other never
-		// round-trips.
+		// 310 is LeftCommand, which LeftApple shares; 311 is LeftWindows, as the writer stores it.
 		case 310:
-		case 311:
 			result = KeyCode.LeftCommand;
+			break;
+		case 311:
+			result = KeyCode.LeftWindows;
 			break;
 		case 312:
 			result = KeyCode.RightWindows;

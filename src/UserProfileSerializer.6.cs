@@ -9,6 +9,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
     
     #pragma warning disable 1591, 0612, 3021
     /// <summary>
+    /// Lists every type the saved profile can contain, nested classes and enums included, so the
+    /// binary form can be read and written.
     /// A type's index in this array is its model key, so Serialize and Deserialize must use the
     /// same order; reordering or inserting entries shifts every key after it.
     /// </summary>
@@ -35,10 +37,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
             GeneralEnums.GameMode result = default(GeneralEnums.GameMode);
             int raw = source.ReadInt32();
             switch (raw) {
-                case 0: return GeneralEnums.GameMode.Kids;
-                case 1: return GeneralEnums.GameMode.KidsHard;
-                case 2: return GeneralEnums.GameMode.Adults;
-                case 3: return GeneralEnums.GameMode.AdultsHard;
+                case 0: return GeneralEnums.GameMode.Story;
+                case 1: return GeneralEnums.GameMode.Challenge;
+                case 2: return GeneralEnums.GameMode.Multiplayer;
+                case 3: return GeneralEnums.GameMode.Tutorial;
             }
             // Reached only for integers outside 0 to 3; the return below follows only if this call
             // returns.
@@ -58,7 +60,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         /// Cases must match the knownTypes order: key 10 is GameMode because it is the eleventh
         /// entry.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+        protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
             switch(key) {
                 case 0: Write((UserProfile)value, dest); break;
                 case 1: Write((ConstValues)value, dest); break;
@@ -81,7 +83,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         /// Enum keys go through the helpers below so a null value can still be read; an unmatched
         /// key gives null.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
             switch(key) {
                 case 0: return Read((UserProfile)value, source);
                 case 1: return Read((ConstValues)value, source);
