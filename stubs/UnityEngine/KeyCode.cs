@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's UnityEngine assembly, which does not run here and which no
 // package registry serves. It holds only KeyCode, with exactly the members the serializer's key
-// table names (src/UserProfileSerializer.4.cs), each at the number that table writes for it.
+// table names (src/UserProfileSerializer.KeyCodeWriter.cs), each at the number that table writes
+// for it.
 namespace UnityEngine
 {
 	public enum KeyCode
