@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using UnityEngine;
