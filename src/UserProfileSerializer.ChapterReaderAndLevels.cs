@@ -26,9 +26,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     // because any field number may come first.
                     if(instance == null)
                     {
-                        global::ChapterData newInstance = new global::ChapterData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::ChapterData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // A null string leaves the existing chapterName untouched rather than clearing
                     // it.
@@ -41,18 +40,16 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if(instance == null)
                     {
-                        global::ChapterData newInstance = new global::ChapterData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::ChapterData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.chapterNumber = source.ReadInt32();
                     continue;
                 case 3:
                     if(instance == null)
                     {
-                        global::ChapterData newInstance = new global::ChapterData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::ChapterData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.mIsLock = source.ReadBoolean();
                     continue;
@@ -61,9 +58,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 10:
                     if(instance == null)
                     {
-                        global::ChapterData newInstance = new global::ChapterData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::ChapterData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // An existing list is appended to, not replaced. Reading into a prefilled
                     // instance therefore adds to the levels already there, and reading the same
@@ -99,9 +95,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if(instance == null)
                     {
-                        global::ChapterData newInstance = new global::ChapterData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::ChapterData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     source.SkipField();
                     continue;
@@ -110,9 +105,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         // An empty message still yields a fresh ChapterData, so this method never returns null.
         if(instance == null)
         {
-            global::ChapterData newInstance = new global::ChapterData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-            instance = newInstance;
+            instance = new global::ChapterData();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -126,9 +120,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact LevelData type is accepted. A subclass instance throws here instead of
         // silently losing its extra members.
-        if(((object)instance).GetType() != typeof(global::LevelData))
+        if(instance.GetType() != typeof(global::LevelData))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LevelData), ((object)instance).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LevelData), instance.GetType());
         }
         global::System.String levelName = instance.LevelName;
         if (levelName != null)
@@ -333,9 +327,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     oldValue = source.ReadString();
                     if(oldValue != null)
@@ -346,72 +339,64 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.levelChapterNumber = source.ReadInt32();
                     continue;
                 case 3:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.levelNumber = source.ReadInt32();
                     continue;
                 case 4:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.levelDifficulty = source.ReadInt32();
                     continue;
                 case 5:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.buildSettingsIndex = source.ReadInt32();
                     continue;
                 case 6:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.orbCount = source.ReadInt32();
                     continue;
                 case 7:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.kanjiCount = source.ReadInt32();
                     continue;
                 case 8:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.enemyCount = source.ReadInt32();
                     continue;
                 case 9:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // The mapping must stay the inverse of the one in Write: 0 Story, 1 Challenge,
                     // 2 Multiplayer, 3 Tutorial. Any other number throws, so a save containing a mode
@@ -442,45 +427,40 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 10:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.mIsLock = source.ReadBoolean();
                     continue;
                 case 11:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.playerHasPlayed = source.ReadBoolean();
                     continue;
                 case 12:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.isBossLevel = source.ReadBoolean();
                     continue;
                 case 20:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.bestPlaythroughScore = source.ReadInt32();
                     continue;
                 case 21:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // ReadSingle matches the Fixed32 wire type used in Write. Changing either side
                     // alone would break existing saves.
@@ -489,45 +469,40 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 22:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.bestPlaythroughOrbCount = source.ReadInt32();
                     continue;
                 case 23:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.bestPlaythroughKanjiCount = source.ReadInt32();
                     continue;
                 case 24:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.bestPlaythroughInLevelScore = source.ReadInt32();
                     continue;
                 case 25:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.bestPlaythroughDeaths = source.ReadInt32();
                     continue;
                 case 26:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // As with the other strings, a null read leaves the previous grade in place.
                     oldValue = source.ReadString();
@@ -539,63 +514,56 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 30:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.currentPlaythroughScore = source.ReadInt32();
                     continue;
                 case 31:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.currentPlaythroughTime = source.ReadSingle();
                     continue;
                 case 32:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.currentPlaythroughOrbCount = source.ReadInt32();
                     continue;
                 case 33:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.currentPlaythroughKanjiCount = source.ReadInt32();
                     continue;
                 case 34:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.currentPlaythroughInLevelScore = source.ReadInt32();
                     continue;
                 case 35:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.currentPlaythroughDeaths = source.ReadInt32();
                     continue;
                 case 36:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     oldValue = source.ReadString();
                     if(oldValue != null)
@@ -607,9 +575,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if(instance == null)
                     {
-                        global::LevelData newInstance = new global::LevelData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-                        instance = newInstance;
+                        instance = new global::LevelData();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     source.SkipField();
                     continue;
@@ -620,9 +587,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         // list never contains null entries.
         if(instance == null)
         {
-            global::LevelData newInstance = new global::LevelData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
-            instance = newInstance;
+            instance = new global::LevelData();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
