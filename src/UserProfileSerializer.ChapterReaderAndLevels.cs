@@ -17,7 +17,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while((num = source.ReadFieldHeader()) > 0)
         {
-            global::System.String oldValue;
+            global::System.String value;
             switch (num)
             {
                 case 1:
@@ -31,10 +31,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // A null string leaves the existing chapterName untouched rather than clearing
                     // it.
-                    oldValue = source.ReadString();
-                    if(oldValue != null)
+                    value = source.ReadString();
+                    if(value != null)
                     {
-                        instance.chapterName = oldValue;
+                        instance.chapterName = value;
                     }
                     continue;
                 case 2:
@@ -64,9 +64,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     // An existing list is appended to, not replaced. Reading into a prefilled
                     // instance therefore adds to the levels already there, and reading the same
                     // stream twice into one object doubles the list.
-                    System.Collections.Generic.List<global::LevelData> oldValue0 = instance.chapterLevels;
-                    System.Collections.Generic.List<global::LevelData> newValue = oldValue0;
-                    if(newValue == null) { newValue = new List<global::LevelData>(); }
+                    System.Collections.Generic.List<global::LevelData> oldLevels = instance.chapterLevels;
+                    System.Collections.Generic.List<global::LevelData> levels = oldLevels;
+                    if(levels == null) { levels = new List<global::LevelData>(); }
                     // The field number is saved so that TryReadFieldHeader below only consumes
                     // headers for this same repeated field. A different field ends the loop and is
                     // handled by the outer switch.
@@ -81,13 +81,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::LevelData item = Read((global::LevelData)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        newValue.Add(item);
+                        levels.Add(item);
                     } while(source.TryReadFieldHeader(num));
                     // The property is only assigned when a new list had to be created, so a list
                     // the object already owns stays the same reference.
-                    if(!object.ReferenceEquals(newValue, oldValue0))
+                    if(!object.ReferenceEquals(levels, oldLevels))
                     {
-                        instance.chapterLevels = newValue;
+                        instance.chapterLevels = levels;
                     }
                     continue;
                 // Unknown field numbers are skipped rather than rejected, so data written with
@@ -130,56 +130,56 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(levelName, dest);
         }
-        global::System.Int32 local0 = instance.levelChapterNumber;
-        if(local0 != default(global::System.Int32))
+        global::System.Int32 levelChapterNumber = instance.levelChapterNumber;
+        if(levelChapterNumber != default(global::System.Int32))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(local0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(levelChapterNumber, dest);
         }
-        global::System.Int32 local1 = instance.levelNumber;
-        if(local1 != default(global::System.Int32))
+        global::System.Int32 levelNumber = instance.levelNumber;
+        if(levelNumber != default(global::System.Int32))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(local1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(levelNumber, dest);
         }
-        global::System.Int32 local2 = instance.levelDifficulty;
-        if(local2 != default(global::System.Int32))
+        global::System.Int32 levelDifficulty = instance.levelDifficulty;
+        if(levelDifficulty != default(global::System.Int32))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(local2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(levelDifficulty, dest);
         }
-        global::System.Int32 local3 = instance.buildSettingsIndex;
-        if(local3 != default(global::System.Int32))
+        global::System.Int32 buildSettingsIndex = instance.buildSettingsIndex;
+        if(buildSettingsIndex != default(global::System.Int32))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(local3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(buildSettingsIndex, dest);
         }
-        global::System.Int32 local4 = instance.orbCount;
-        if(local4 != default(global::System.Int32))
+        global::System.Int32 orbCount = instance.orbCount;
+        if(orbCount != default(global::System.Int32))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(local4, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(orbCount, dest);
         }
-        global::System.Int32 local5 = instance.kanjiCount;
-        if(local5 != default(global::System.Int32))
+        global::System.Int32 kanjiCount = instance.kanjiCount;
+        if(kanjiCount != default(global::System.Int32))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(local5, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(kanjiCount, dest);
         }
-        global::System.Int32 local6 = instance.enemyCount;
-        if(local6 != default(global::System.Int32))
+        global::System.Int32 enemyCount = instance.enemyCount;
+        if(enemyCount != default(global::System.Int32))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(local6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(enemyCount, dest);
         }
         // The enum is written as its explicit wire number, not its underlying value, so reordering
         // the GameMode members does not change saved data. Story (wire 0) is normally skipped by
         // the default check above, unless Story is not the enum's default member.
-        global::GeneralEnums.GameMode local7 = instance.levelMode;
-        if(local7 != default(global::GeneralEnums.GameMode))
+        global::GeneralEnums.GameMode levelMode = instance.levelMode;
+        if(levelMode != default(global::GeneralEnums.GameMode))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            switch (local7)
+            switch (levelMode)
             {
                 case global::GeneralEnums.GameMode.Story:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -196,27 +196,27 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 // A GameMode value outside the four mapped members throws, so no unknown number
                 // ever reaches the stream.
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, local7);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, levelMode);
                     break;
             }
         }
         // mIsLock is written even when false, unlike the other booleans. A loaded level therefore
         // gets its lock state from the data rather than from whatever the LevelData constructor
         // sets.
-        global::System.Boolean local8 = instance.mIsLock;
+        global::System.Boolean mIsLock = instance.mIsLock;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(local8, dest);
-        global::System.Boolean local9 = instance.playerHasPlayed;
-        if(local9)
+        global::ProtoBuf.ProtoWriter.WriteBoolean(mIsLock, dest);
+        global::System.Boolean playerHasPlayed = instance.playerHasPlayed;
+        if(playerHasPlayed)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(local9, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(playerHasPlayed, dest);
         }
-        global::System.Boolean local10 = instance.isBossLevel;
-        if(local10)
+        global::System.Boolean isBossLevel = instance.isBossLevel;
+        if(isBossLevel)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(local10, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isBossLevel, dest);
         }
         // Field numbers are grouped, with best results at 20–26 and current results at 30–36. New
         // fields need unused numbers, because a reused number would be read into the wrong member
@@ -321,7 +321,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while((num = source.ReadFieldHeader()) > 0)
         {
-            global::System.String oldValue;
+            global::System.String value;
             switch (num)
             {
                 case 1:
@@ -330,10 +330,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::LevelData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    oldValue = source.ReadString();
-                    if(oldValue != null)
+                    value = source.ReadString();
+                    if(value != null)
                     {
-                        instance.LevelName = oldValue;
+                        instance.LevelName = value;
                     }
                     continue;
                 case 2:
@@ -505,10 +505,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // As with the other strings, a null read leaves the previous grade in place.
-                    oldValue = source.ReadString();
-                    if(oldValue != null)
+                    value = source.ReadString();
+                    if(value != null)
                     {
-                        instance.bestPlaythroughGrade = oldValue;
+                        instance.bestPlaythroughGrade = value;
                     }
                     continue;
                 case 30:
@@ -565,10 +565,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::LevelData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    oldValue = source.ReadString();
-                    if(oldValue != null)
+                    value = source.ReadString();
+                    if(value != null)
                     {
-                        instance.currentPlaythroughGrade = oldValue;
+                        instance.currentPlaythroughGrade = value;
                     }
                     continue;
                 // Skipping unknown fields keeps saves that carry additional fields loadable.
