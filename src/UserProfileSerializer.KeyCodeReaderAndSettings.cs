@@ -762,8 +762,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 		string axisName = value.axisName;
 		// A null name is skipped rather than written, which on reading leaves axisName at whatever
 		// the new or passed-in object holds.
-		bool flag = axisName == null;
-		if (!flag)
+		if (axisName != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(axisName, writer);
@@ -771,8 +770,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 		int sign = value.sign;
 		// A sign of 0 is not written; the reader relies on a fresh object's sign already being 0
 		// to recover it, so a constructor that sets another default would change the loaded value.
-		bool flag2 = sign != 0;
-		if (flag2)
+		if (sign != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(sign, writer);
@@ -789,8 +787,7 @@ public sealed partial class UserProfileSerializer : TypeModel
 		for (;;)
 		{
 			int num = reader.ReadFieldHeader();
-			bool flag = num <= 0;
-			if (flag)
+			if (num <= 0)
 			{
 				break;
 			}
@@ -798,21 +795,18 @@ public sealed partial class UserProfileSerializer : TypeModel
 			{
 			case 1:
 			{
-				bool flag2 = value == null;
-				if (flag2)
+				if (value == null)
 				{
-					UserProfile.GamepadAxis gamepadAxis = new UserProfile.GamepadAxis();
+					value = new UserProfile.GamepadAxis();
 					// Registering the new object with the reader before its fields are filled
 					// keeps reference tracking consistent if the same axis is referred to again
 					// later in the stream.
-					ProtoReader.NoteObject(gamepadAxis, reader);
-					value = gamepadAxis;
+					ProtoReader.NoteObject(value, reader);
 				}
 				string axisName = reader.ReadString();
 				// A null string leaves the existing name untouched, so reading into an existing
 				// object keeps its prior name.
-				bool flag3 = axisName != null;
-				if (flag3)
+				if (axisName != null)
 				{
 					value.axisName = axisName;
 				}
@@ -820,25 +814,20 @@ public sealed partial class UserProfileSerializer : TypeModel
 			}
 			case 2:
 			{
-				bool flag4 = value == null;
-				if (flag4)
+				if (value == null)
 				{
-					UserProfile.GamepadAxis gamepadAxis2 = new UserProfile.GamepadAxis();
-					ProtoReader.NoteObject(gamepadAxis2, reader);
-					value = gamepadAxis2;
+					value = new UserProfile.GamepadAxis();
+					ProtoReader.NoteObject(value, reader);
 				}
-				int sign = reader.ReadInt32();
-				value.sign = sign;
+				value.sign = reader.ReadInt32();
 				break;
 			}
 			default:
 				{
-					bool flag5 = value == null;
-					if (flag5)
+					if (value == null)
 					{
-						UserProfile.GamepadAxis gamepadAxis3 = new UserProfile.GamepadAxis();
-						ProtoReader.NoteObject(gamepadAxis3, reader);
-						value = gamepadAxis3;
+						value = new UserProfile.GamepadAxis();
+						ProtoReader.NoteObject(value, reader);
 					}
 					// Unknown field numbers are skipped, not rejected, so data written with extra
 					// axis fields still loads; the unknown values are dropped and not written
@@ -850,12 +839,10 @@ public sealed partial class UserProfileSerializer : TypeModel
 		}
 		// Reached when the message held no fields at all, for example an axis that had a null name
 		// and a zero sign, so the caller still gets an object.
-		bool flag6 = value == null;
-		if (flag6)
+		if (value == null)
 		{
-			UserProfile.GamepadAxis gamepadAxis4 = new UserProfile.GamepadAxis();
-			ProtoReader.NoteObject(gamepadAxis4, reader);
-			value = gamepadAxis4;
+			value = new UserProfile.GamepadAxis();
+			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
