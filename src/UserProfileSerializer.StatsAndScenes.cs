@@ -221,9 +221,8 @@ public sealed partial class UserProfileSerializer : TypeModel
 
                 // The member is assigned only when a new set had to be created. When the existing
                 // set was filled in place, no assignment happens.
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.uniqueKanjies = oldTmp;
+                if (oldTmp != tmp)
+                    obj.uniqueKanjies = tmp;
             }
                 break;
 
@@ -239,9 +238,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.levelsUnderParTime = oldTmp;
+                if (oldTmp != tmp)
+                    obj.levelsUnderParTime = tmp;
             }
                 break;
 
@@ -257,9 +255,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.levelsWithoutHit = oldTmp;
+                if (oldTmp != tmp)
+                    obj.levelsWithoutHit = tmp;
             }
                 break;
 
@@ -275,9 +272,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.levelsAllEnemiesKilled = oldTmp;
+                if (oldTmp != tmp)
+                    obj.levelsAllEnemiesKilled = tmp;
             }
                 break;
 
@@ -293,9 +289,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.levelsNoEnemiesKilled = oldTmp;
+                if (oldTmp != tmp)
+                    obj.levelsNoEnemiesKilled = tmp;
             }
                 break;
 
@@ -311,9 +306,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.levelsWithSGrade = oldTmp;
+                if (oldTmp != tmp)
+                    obj.levelsWithSGrade = tmp;
             }
                 break;
 
@@ -329,9 +323,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.hardCoreLevels = oldTmp;
+                if (oldTmp != tmp)
+                    obj.hardCoreLevels = tmp;
             }
                 break;
 
@@ -347,9 +340,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.masterClassLevels = oldTmp;
+                if (oldTmp != tmp)
+                    obj.masterClassLevels = tmp;
             }
                 break;
 
@@ -365,9 +357,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.challengeLevels = oldTmp;
+                if (oldTmp != tmp)
+                    obj.challengeLevels = tmp;
             }
                 break;
 
@@ -383,9 +374,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                     tmp.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(field));
 
-                oldTmp = oldTmp == tmp ? null : tmp;
-                if (oldTmp != null)
-                    obj.killedEnemyTypes = oldTmp;
+                if (oldTmp != tmp)
+                    obj.killedEnemyTypes = tmp;
             }
                 break;
 
@@ -395,80 +385,70 @@ public sealed partial class UserProfileSerializer : TypeModel
                 
                 // A counter read here overwrites any earlier value. If the same field number
                 // appears twice, the last one wins.
-                int tmp = source.ReadInt32();
-                obj.orbCounts = tmp; break;
+                obj.orbCounts = source.ReadInt32(); break;
             }
 
             case 20:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.numOfEvades = tmp; break;
+                obj.numOfEvades = source.ReadInt32(); break;
             }
 
             case 21:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.numOfKills = tmp; break;
+                obj.numOfKills = source.ReadInt32(); break;
             }
 
             case 22:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.numOfStealthKills = tmp; break;
+                obj.numOfStealthKills = source.ReadInt32(); break;
             }
 
             case 23:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.numOfShurikenKills = tmp; break;
+                obj.numOfShurikenKills = source.ReadInt32(); break;
             }
 
             case 24:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.numOfJumps = tmp; break;
+                obj.numOfJumps = source.ReadInt32(); break;
             }
 
             case 25:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.numOfDeath = tmp; break;
+                obj.numOfDeath = source.ReadInt32(); break;
             }
 
             case 26:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.numOfHornerKilled = tmp; break;
+                obj.numOfHornerKilled = source.ReadInt32(); break;
             }
 
             case 27:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.stickyBombKills = tmp; break;
+                obj.stickyBombKills = source.ReadInt32(); break;
             }
 
             case 28:
             {
                 if (obj == null) { obj = new LocalPlayerStats(); ProtoReader.NoteObject(obj, source); }
                 
-                int tmp = source.ReadInt32();
-                obj.levelShared = tmp; break;
+                obj.levelShared = source.ReadInt32(); break;
             }
 
             // Skipping still creates the instance first, so a message with only unknown fields
@@ -601,8 +581,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                 case 1:
                     {
                         if (obj == null) { obj = new ScenesData(); ProtoReader.NoteObject(obj, source); }
-                        int tmp = source.ReadInt32();
-                        obj.chaptersCount = tmp; break;
+                        obj.chaptersCount = source.ReadInt32(); break;
                     }
                 case 2:
                     {
@@ -616,10 +595,9 @@ public sealed partial class UserProfileSerializer : TypeModel
                         var result = Read(tmp, source);
                         ProtoReader.EndSubItem(token1, source);
 
-                        tmp = result;
                         // A null result leaves the current member untouched. It is only replaced
                         // when the read produced an instance.
-                        if (tmp != null) obj.MainGameManagerLevel = tmp;
+                        if (result != null) obj.MainGameManagerLevel = result;
                         break;
                     }
                 case 3:
@@ -630,8 +608,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                         var result = Read(tmp, source);
                         ProtoReader.EndSubItem(token2, source);
 
-                        tmp = result;
-                        if (tmp != null) obj.MainMenuLevel = tmp;
+                        if (result != null) obj.MainMenuLevel = result;
                         break;
                     }
                 case 4:
@@ -642,8 +619,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                         var result = Read(tmp, source);
                         ProtoReader.EndSubItem(token3, source);
 
-                        tmp = result;
-                        if (tmp != null) obj.TutorialLevel = tmp;
+                        if (result != null) obj.TutorialLevel = result;
                         break;
                     }
                 case 5:
@@ -654,8 +630,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                         var result = Read(tmp, source);
                         ProtoReader.EndSubItem(token4, source);
 
-                        tmp = result;
-                        if (tmp != null) obj.LevelEditor = tmp;
+                        if (result != null) obj.LevelEditor = result;
                         break;
                     }
                 case 6:
@@ -666,8 +641,7 @@ public sealed partial class UserProfileSerializer : TypeModel
                         var result = Read(tmp, source);
                         ProtoReader.EndSubItem(token5, source);
 
-                        tmp = result;
-                        if (tmp != null) obj.CutscenePlayer = tmp;
+                        if (result != null) obj.CutscenePlayer = result;
                         break;
                     }
                 case 7:
@@ -691,9 +665,8 @@ public sealed partial class UserProfileSerializer : TypeModel
 
                         // As with the sets, the member is reassigned only when a new list was
                         // created.
-                        oldTmp = oldTmp == tmp ? null : tmp;
-                        if (oldTmp != null)
-                            obj.Chapters = oldTmp;
+                        if (oldTmp != tmp)
+                            obj.Chapters = tmp;
                         break;
                     }
                 case 8:
@@ -713,9 +686,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                             tmp.Add(result);
                         } while (source.TryReadFieldHeader(field));
 
-                        oldTmp = oldTmp == tmp ? null : tmp;
-                        if (oldTmp != null)
-                            obj.RaceLevels = oldTmp;
+                        if (oldTmp != tmp)
+                            obj.RaceLevels = tmp;
                         break;
                     }
                 case 9:
@@ -733,9 +705,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                             tmp.Add(result);
                         } while (source.TryReadFieldHeader(field));
 
-                        oldTmp = oldTmp == tmp ? null : tmp;
-                        if (oldTmp != null)
-                            obj.DeathMatchLevels = oldTmp;
+                        if (oldTmp != tmp)
+                            obj.DeathMatchLevels = tmp;
                         break;
                     }
                 case 10:
@@ -753,9 +724,8 @@ public sealed partial class UserProfileSerializer : TypeModel
                             tmp.Add(result);
                         } while (source.TryReadFieldHeader(field));
 
-                        oldTmp = oldTmp == tmp ? null : tmp;
-                        if (oldTmp != null)
-                            obj.ChallengeLevels = oldTmp;
+                        if (oldTmp != tmp)
+                            obj.ChallengeLevels = tmp;
                         break;
                     }
                 default:
