@@ -528,44 +528,44 @@ public sealed partial class UserProfileSerializer : TypeModel
         List<ChapterData> chapters = obj.Chapters;
         if (chapters != null)
         {
-            foreach (ChapterData vit in chapters)
+            foreach (ChapterData chapter in chapters)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(vit, dest);
-                Write(vit, dest);
+                SubItemToken token2 = ProtoWriter.StartSubItem(chapter, dest);
+                Write(chapter, dest);
                 ProtoWriter.EndSubItem(token2, dest);
             }
         }
         List<LevelData> list = obj.RaceLevels;
         if (list != null)
         {
-            foreach (LevelData tmp2 in list)
+            foreach (LevelData level in list)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                SubItemToken token3 = ProtoWriter.StartSubItem(tmp2, dest);
-                Write(tmp2, dest);
+                SubItemToken token3 = ProtoWriter.StartSubItem(level, dest);
+                Write(level, dest);
                 ProtoWriter.EndSubItem(token3, dest);
             }
         }
         list = obj.DeathMatchLevels;
         if (list != null)
         {
-            foreach (LevelData tmp4 in list)
+            foreach (LevelData level in list)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                SubItemToken token5 = ProtoWriter.StartSubItem(tmp4, dest);
-                Write(tmp4, dest);
+                SubItemToken token5 = ProtoWriter.StartSubItem(level, dest);
+                Write(level, dest);
                 ProtoWriter.EndSubItem(token5, dest);
             }
         }
         list = obj.ChallengeLevels;
         if (list != null)
         {
-            foreach (LevelData tmp5 in list)
+            foreach (LevelData level in list)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                SubItemToken token6 = ProtoWriter.StartSubItem(tmp5, dest);
-                Write(tmp5, dest);
+                SubItemToken token6 = ProtoWriter.StartSubItem(level, dest);
+                Write(level, dest);
                 ProtoWriter.EndSubItem(token6, dest);
             }
         }
@@ -768,11 +768,11 @@ public sealed partial class UserProfileSerializer : TypeModel
         List<LevelData> lst = obj.chapterLevels;
         if (lst != null)
         {
-            foreach (LevelData tmp1 in lst)
+            foreach (LevelData level in lst)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                SubItemToken token1 = ProtoWriter.StartSubItem(tmp1, dest);
-                Write(tmp1, dest);
+                SubItemToken token1 = ProtoWriter.StartSubItem(level, dest);
+                Write(level, dest);
                 ProtoWriter.EndSubItem(token1, dest);
             }
         }
